@@ -7,13 +7,8 @@ using UnityEngine.UI;
 /// Holds one hard-coded chart: each circle's timing and its pair of spawn arguments are written
 /// inline, so changing the chart means editing this file.
 /// </summary>
-public class songspawnscript : MonoBehaviour
+public partial class songspawnscript : MonoBehaviour
 {
-    /// <summary>
-    /// The chart calls this for every circle, so it must be assigned before the coroutine starts.
-    /// If it is null, the first spawn throws and the coroutine stops, and no later circles appear.
-    /// </summary>
-    public SpawnCircle spwaner;
     /// <summary>
     /// The chart runs as a coroutine, so it advances only while this component's GameObject is
     /// active. Disabling the object or stopping the coroutine ends the chart where it is, and it

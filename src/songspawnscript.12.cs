@@ -343,4 +343,9 @@ public partial class songspawnscript : MonoBehaviour
         // and it does not pick up from there later.
         spwaner.generaterandom(3, 3);
     }
+    IEnumerator spawncircledaycuddleexpert()
+    {
+        // No Expert chart was measured for this song, so Expert plays the Hard one.
+        return spawncircledaycuddlehard();
+    }
 }
