@@ -246,7 +246,7 @@ public static class Scenes {
 		game.canciones = new List<string>();
 		game.timereduce = 0.5f;
 		game.maxtime = 0.5f;
-		game.speedmove = 0.05f;
+		game.speedmove = 0.06f;
 		game.puntosbar = 0.1f;
 		game.Colores = new[] { Color.red, Color.green, Color.cyan, Color.magenta };
 		game.errorsound = silent("error");
@@ -284,11 +284,12 @@ public static class Scenes {
 		for(int i = 0; i < 5; i++){
 			game.tiles.Add(spawn.generaterandom());
 		}
-		// A black tile that reaches the bottom edge ends the game; below it, rows are cleared.
-		GameObject bottom = obj("bottom", 0f, -1.7f);
+		// A black tile that passes the bottom edge of the view ends the game, as it meets this
+		// trigger one row below; further down, the tiles are cleared.
+		GameObject bottom = obj("bottom", 0f, -4.6f);
 		bottom.AddComponent<BoxCollider2D>().size = new Vector2(8f, 0.2f);
 		bottom.AddComponent<destroy>().DestroyB = false;
-		GameObject below = obj("below", 0f, -6f);
+		GameObject below = obj("below", 0f, -7f);
 		below.AddComponent<BoxCollider2D>().size = new Vector2(8f, 1f);
 		below.AddComponent<destroy>().DestroyB = true;
 	}

@@ -83,7 +83,8 @@ namespace UnityEngine {
 	/// Int and float values by key, written to a file under persistentDataPath on Save.
 	/// </summary>
 	public static class PlayerPrefs {
-		static string loaded;
+		// The file whose values are in memory; a new run reads it again.
+		internal static string loaded;
 		static Dictionary<string, string> values;
 
 		static string file {

@@ -54,6 +54,7 @@ namespace UnityEngine {
 			Time.now = 0;
 			Time.timeScale = 1f;
 			owed = 0;
+			PlayerPrefs.loaded = null;
 			load(name);
 		}
 
@@ -174,12 +175,21 @@ namespace UnityEngine {
 		}
 
 		// Script messages are found by name, private or public.
-		static void send(MonoBehaviour mb, string message, params object[] args){
+		static MethodInfo handler(MonoBehaviour mb, string message){
 			var key = (mb.GetType(), message);
 			if(!messages.TryGetValue(key, out MethodInfo method)){
 				method = mb.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 				messages[key] = method;
 			}
+			return method;
+		}
+
+		static bool handles(MonoBehaviour mb, string message){
+			return handler(mb, message) != null;
+		}
+
+		static void send(MonoBehaviour mb, string message, params object[] args){
+			MethodInfo method = handler(mb, message);
 			if(method == null){
 				return;
 			}
@@ -289,13 +299,25 @@ namespace UnityEngine {
 			coroutines.Remove(co);
 		}
 
+		// Only the pairs in which a script listens for triggers are checked.
+		static bool listens(GameObject go){
+			foreach(MonoBehaviour mb in go.GetComponents<MonoBehaviour>()){
+				if(handles(mb, "OnTriggerEnter2D") || handles(mb, "OnTriggerStay2D")){
+					return true;
+				}
+			}
+			return false;
+		}
+
 		static void triggers(){
 			var colliders = new List<Collider2D>();
+			var listening = new List<bool>();
 			foreach(GameObject go in objects){
 				if(go.activeInHierarchy){
 					foreach(Collider2D c in go.GetComponents<Collider2D>()){
 						if(c.enabled){
 							colliders.Add(c);
+							listening.Add(listens(go));
 						}
 					}
 				}
@@ -304,7 +326,7 @@ namespace UnityEngine {
 			for(int i = 0; i < colliders.Count; i++){
 				for(int j = i + 1; j < colliders.Count; j++){
 					Collider2D a = colliders[i], b = colliders[j];
-					if(a.gameObject == b.gameObject || !a.overlaps(b)){
+					if(!(listening[i] || listening[j]) || a.gameObject == b.gameObject || !a.overlaps(b)){
 						continue;
 					}
 					now.Add((a, b));
