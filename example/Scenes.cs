@@ -112,7 +112,6 @@ public static class Scenes {
 		game.namesong = song;
 		game.songgame = silent("song " + song, chart + 3f);
 		game.maxtimetext = 0.5f;
-		game.timewaitreset = 60;
 		game.Message = text("message", 540f, 1300f);
 		game.MessageCombo = text("combo", 540f, 1200f);
 		game.ImageMessage = obj("judgement", 540f, 1400f).AddComponent<Image>();
@@ -170,7 +169,6 @@ public static class Scenes {
 			move.colores = colores;
 			move.fondo = obj("fondo", 0f, 3f, 1.1f, circle);
 			sprite(move.fondo, "circle background", Color.white);
-			move.doublesprite = new Sprite("double");
 			GameObject pair = obj("paired", 0f, 3f, 1.2f, circle);
 			move.sistemaparticula = pair.AddComponent<ParticleSystem>();
 			pair.SetActive(false);
@@ -181,7 +179,7 @@ public static class Scenes {
 		for(int i = 0; i < 2; i++){
 			GameObject effect = obj("effect" + i, 0f, 0f);
 			changeeffectcolor change = effect.AddComponent<changeeffectcolor>();
-			change.particles = new[] { effect.AddComponent<ParticleSystem>(), obj("sparks", 0f, 0f, 0f, effect).AddComponent<ParticleSystem>() };
+			change.particles = new[] { effect.AddComponent<ParticleSystem>() };
 			Host.Prefab(effect);
 			game.efectoparticle[i] = effect;
 		}
@@ -241,7 +239,6 @@ public static class Scenes {
 		game.externalmusic = tipo == ControlTouchScript.GameType.LimitTime;
 		game.location = "tiles";
 		game.soundclip = new[] { "song" };
-		game.selection = new List<int>();
 		game.tiles = new List<GameObject>();
 		game.canciones = new List<string>();
 		game.timereduce = 0.5f;

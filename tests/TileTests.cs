@@ -12,6 +12,18 @@ public class TileTests {
 		return y - player.Find("listtiles").transform.position.y;
 	}
 
+	// How far the rows fall in 2 s from the first tap, and in 2 s at level 2.
+	static (float first, float later) falls(string scene){
+		Player player = new Player(scene);
+		player.Tap(player.FrontBlack());
+		float first = fallen(player, 2f);
+		player.KeepTapping(8.5f);
+		Assert.Equal("Level 2", player.Text("leveltext"));
+		float later = fallen(player, 2f);
+		Assert.Null(player.Find("gameover"));
+		return (first, later);
+	}
+
 	[Fact]
 	public void ClassicScoresEachFrontBlackTileAndEndsOnAWhiteTile(){
 		Player player = new Player("ClassicGame");
@@ -59,24 +71,14 @@ public class TileTests {
 
 	[Fact]
 	public void ClassicFallsFasterEachLevel(){
-		Player player = new Player("ClassicGame");
-		player.Tap(player.FrontBlack());
-		float first = fallen(player, 2f);
-		player.KeepTapping(8.5f);
-		Assert.Equal("Level 2", player.Text("leveltext"));
-		Assert.True(fallen(player, 2f) > first + 1f);
-		Assert.Null(player.Find("gameover"));
+		var (first, later) = falls("ClassicGame");
+		Assert.True(later > first + 1f);
 	}
 
 	[Fact]
 	public void ContinueFallsAtOneSpeed(){
-		Player player = new Player("ContinueGame");
-		player.Tap(player.FrontBlack());
-		float first = fallen(player, 2f);
-		player.KeepTapping(8.5f);
-		Assert.Equal("Level 2", player.Text("leveltext"));
-		Assert.Equal(first, fallen(player, 2f), 1);
-		Assert.Null(player.Find("gameover"));
+		var (first, later) = falls("ContinueGame");
+		Assert.Equal(first, later, 1);
 	}
 
 	[Fact]

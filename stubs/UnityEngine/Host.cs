@@ -2,7 +2,6 @@
 // scene builders and steps frames; this sends the scripts their messages, runs coroutines and
 // the 2D trigger checks, destroys objects and loads scenes, as the engine does.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -118,13 +117,6 @@ namespace UnityEngine {
 			}
 		}
 
-		internal static void added(Component c){
-			if(!building && c.gameObject.inscene && c.gameObject.activeInHierarchy && c is MonoBehaviour mb){
-				send(mb, "Awake");
-				send(mb, "OnEnable");
-			}
-		}
-
 		internal static void activation(GameObject go, bool active){
 			foreach(MonoBehaviour mb in go.GetComponents<MonoBehaviour>()){
 				if(mb.enabled){
@@ -182,10 +174,6 @@ namespace UnityEngine {
 				messages[key] = method;
 			}
 			return method;
-		}
-
-		static bool handles(MonoBehaviour mb, string message){
-			return handler(mb, message) != null;
 		}
 
 		static void send(MonoBehaviour mb, string message, params object[] args){
@@ -279,17 +267,8 @@ namespace UnityEngine {
 
 		internal static void resume(Coroutine co){
 			try{
-				while(co.steps.Count > 0){
-					IEnumerator step = co.steps.Peek();
-					if(!step.MoveNext()){
-						co.steps.Pop();
-						continue;
-					}
-					object current = step.Current;
-					if(current is IEnumerator inner){
-						co.steps.Push(inner);
-						continue;
-					}
+				if(co.routine.MoveNext()){
+					object current = co.routine.Current;
 					co.waiting = current is WaitForSeconds wait ? Time.now + wait.seconds : current ?? (object)frames;
 					return;
 				}
@@ -302,7 +281,7 @@ namespace UnityEngine {
 		// Only the pairs in which a script listens for triggers are checked.
 		static bool listens(GameObject go){
 			foreach(MonoBehaviour mb in go.GetComponents<MonoBehaviour>()){
-				if(handles(mb, "OnTriggerEnter2D") || handles(mb, "OnTriggerStay2D")){
+				if(handler(mb, "OnTriggerEnter2D") != null || handler(mb, "OnTriggerStay2D") != null){
 					return true;
 				}
 			}

@@ -23,10 +23,6 @@ namespace UnityEngine {
 		public static implicit operator Vector2(Vector3 v){
 			return new Vector2(v.x, v.y);
 		}
-
-		public override string ToString(){
-			return "(" + x + ", " + y + ")";
-		}
 	}
 
 	public struct Vector3 {
@@ -36,9 +32,6 @@ namespace UnityEngine {
 			this.x = x;
 			this.y = y;
 			this.z = z;
-		}
-
-		public Vector3(float x, float y) : this(x, y, 0f) {
 		}
 
 		public static Vector3 zero {
@@ -61,10 +54,6 @@ namespace UnityEngine {
 			return new Vector3(a.x * d, a.y * d, a.z * d);
 		}
 
-		public static Vector3 operator *(float d, Vector3 a){
-			return a * d;
-		}
-
 		public static Vector3 operator /(Vector3 a, float d){
 			return new Vector3(a.x / d, a.y / d, a.z / d);
 		}
@@ -73,14 +62,10 @@ namespace UnityEngine {
 			Vector3 d = a - b;
 			return (float)Math.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z);
 		}
-
-		public override string ToString(){
-			return "(" + x + ", " + y + ", " + z + ")";
-		}
 	}
 
 	public struct Quaternion {
-		public float x, y, z, w;
+		public float w;
 
 		public static Quaternion identity {
 			get { return new Quaternion { w = 1f }; }
@@ -105,10 +90,8 @@ namespace UnityEngine {
 		public static Color gray { get { return new Color(0.5f, 0.5f, 0.5f); } }
 		public static Color red { get { return new Color(1f, 0f, 0f); } }
 		public static Color green { get { return new Color(0f, 1f, 0f); } }
-		public static Color blue { get { return new Color(0f, 0f, 1f); } }
 		public static Color cyan { get { return new Color(0f, 1f, 1f); } }
 		public static Color magenta { get { return new Color(1f, 0f, 1f); } }
-		public static Color yellow { get { return new Color(1f, 0.92156863f, 0.015686275f); } }
 
 		public override string ToString(){
 			return "RGBA(" + r.ToString("0.00") + ", " + g.ToString("0.00") + ", " + b.ToString("0.00") + ", " + a.ToString("0.00") + ")";

@@ -35,11 +35,6 @@ namespace UnityEngine {
 			return base.GetHashCode();
 		}
 
-		public static Object Instantiate(Object original){
-			GameObject go = (GameObject)original;
-			return Instantiate(original, go.transform.position, go.transform.rotation);
-		}
-
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation){
 			var map = new Dictionary<object, object>(ReferenceEqualityComparer.Instance);
 			var copies = new List<Component>();
@@ -154,7 +149,6 @@ namespace UnityEngine {
 			T c = new T();
 			c.gameObject = this;
 			components.Add(c);
-			Host.added(c);
 			return c;
 		}
 
@@ -211,7 +205,7 @@ namespace UnityEngine {
 
 	public class Coroutine {
 		internal MonoBehaviour owner;
-		internal Stack<IEnumerator> steps = new Stack<IEnumerator>();
+		internal IEnumerator routine;
 		internal object waiting;
 	}
 
@@ -219,8 +213,7 @@ namespace UnityEngine {
 		internal bool started;
 
 		public Coroutine StartCoroutine(IEnumerator routine){
-			Coroutine co = new Coroutine { owner = this };
-			co.steps.Push(routine);
+			Coroutine co = new Coroutine { owner = this, routine = routine };
 			Host.coroutines.Add(co);
 			Host.resume(co);
 			return co;
