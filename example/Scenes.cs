@@ -262,7 +262,9 @@ public static class Scenes {
 		ChangeTextSize size = game.testo.gameObject.AddComponent<ChangeTextSize>();
 		size.texto = game.testo;
 		size.rect = rect;
-		game.ImageBar = obj("bar", 540f, 1750f).AddComponent<Image>();
+		if(tipo == ControlTouchScript.GameType.LimitBar){
+			game.ImageBar = obj("bar", 540f, 1750f).AddComponent<Image>();
+		}
 		game.LevelTextoObjeto = panel("level", false);
 		text("leveltext", 540f, 1000f, "", game.LevelTextoObjeto);
 		game.wait = text("wait", 540f, 960f, "Loading").gameObject;

@@ -14,8 +14,21 @@ public class Player {
 	public readonly string home;
 	readonly StringWriter output = new StringWriter();
 
+	// Each test's home folder lies under one folder, emptied when the next run starts.
+	static readonly string homes = Path.Combine(Path.GetTempPath(), "game-tests");
+
+	static Player(){
+		if(Directory.Exists(homes)){
+			Directory.Delete(homes, true);
+		}
+	}
+
+	public static string NewHome(){
+		return Directory.CreateDirectory(Path.Combine(homes, Guid.NewGuid().ToString("N"))).FullName;
+	}
+
 	public Player(string scene, string home = null){
-		this.home = home ?? Directory.CreateTempSubdirectory("game-tests").FullName;
+		this.home = home ?? NewHome();
 		Environment.SetEnvironmentVariable("HOME", this.home);
 		Game.Start(scene);
 	}

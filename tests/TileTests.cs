@@ -144,7 +144,7 @@ public class TileTests {
 public class MusicTests {
 
 	static string music(params string[] files){
-		string home = Directory.CreateTempSubdirectory("game-tests").FullName;
+		string home = Player.NewHome();
 		Directory.CreateDirectory(home + "/Music");
 		foreach(string file in files){
 			File.WriteAllText(home + "/Music/" + file, string.Empty);
