@@ -111,7 +111,7 @@ public static class Game {
 			if(seen != string.Empty){
 				Vector3 at = screen(go);
 				string tag = go.tag == "Untagged" ? string.Empty : " [" + go.tag + "]";
-				output.WriteLine(go.name + tag + " at " + Math.Round(at.x) + "," + Math.Round(at.y) + seen);
+				output.WriteLine(go.name + tag + " at " + (int)Math.Round(at.x) + "," + (int)Math.Round(at.y) + seen);
 			}
 		}
 	}
