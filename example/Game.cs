@@ -3,6 +3,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
@@ -38,9 +39,13 @@ public static class Game {
 	}
 
 	/// <summary>
-	/// Presses the button that calls name: the public method of an active script in the scene.
+	/// Presses the button name that show lists, an active object of that name in the scene: its
+	/// click calls the public method name of an active script.
 	/// </summary>
 	public static bool Press(string name){
+		if(!Host.Objects.Any(go => go.name == name && go.activeInHierarchy)){
+			return false;
+		}
 		foreach(GameObject go in Host.Objects){
 			foreach(MonoBehaviour mb in go.GetComponents<MonoBehaviour>()){
 				MethodInfo method = mb.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public, Type.EmptyTypes);

@@ -321,10 +321,10 @@ public static class Scenes {
 	static void bonds(){
 		camera(0f, 5f);
 		BondsObjects judge = obj("judge", 0f, 0f).AddComponent<BondsObjects>();
-		GameObject one = obj("obj1", 0f, 0f);
+		GameObject one = obj("obj1", -1.55f, 0f);
 		sprite(one, "circle", Color.white);
 		judge.obj1 = one.AddComponent<CircleCollider2D>();
-		GameObject two = obj("obj2", 3.1f, 0f);
+		GameObject two = obj("obj2", 1.55f, 0f);
 		sprite(two, "circle", Color.white);
 		judge.obj2 = two.AddComponent<CircleCollider2D>();
 	}

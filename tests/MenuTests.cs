@@ -58,7 +58,7 @@ public class SelectSongTests {
 
 		Player next = new Player("IdolGame", player.home);
 		Assert.Equal("circle full", level(next, "buttonexpertclick"));
-		next.Press("daydreamongclick");
+		next.PressSong("daydreamongclick");
 		Assert.Equal(ControlTouchCircleScript.dificultad.Expert, next.Script<ControlTouchCircleScript>().dificultadactual);
 	}
 

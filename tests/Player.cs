@@ -42,6 +42,17 @@ public class Player {
 		Run("press " + name);
 	}
 
+	/// <summary>
+	/// On song select, browses forward until the song's button shows, at most round the four
+	/// songs, and presses it.
+	/// </summary>
+	public void PressSong(string button){
+		for(int i = 0; i < 4 && Find(button) == null; i++){
+			Press("botonsiguienteclick");
+		}
+		Press(button);
+	}
+
 	public void Wait(float seconds){
 		Run("wait " + seconds.ToString(CultureInfo.InvariantCulture));
 	}

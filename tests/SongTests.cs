@@ -8,7 +8,7 @@ public class SongTests {
 	static Player song(string difficulty, string button){
 		Player player = new Player("SelecSong");
 		player.Press(difficulty);
-		player.Press(button);
+		player.PressSong(button);
 		return player;
 	}
 
@@ -166,7 +166,7 @@ public class SongTests {
 		var visits = new[] { ("buttoneasyclick", "firstsongclick", "5000"), ("buttonnormalclick", "firstsongclick", "0"), ("buttoneasyclick", "snowsongclick", "0") };
 		foreach(var (level, button, best) in visits){
 			player.Press(level);
-			player.Press(button);
+			player.PressSong(button);
 			Assert.Equal(best, player.Script<ControlTouchCircleScript>().EndHighScore.text);
 			player.Press("pauselick");
 			player.Press("menuclick");

@@ -53,6 +53,13 @@ public class TileTests {
 		Assert.Equal("ClassicGame", Host.scene);
 		Assert.Equal("0", player.Text("score"));
 		Assert.Null(player.Find("gameover"));
+		// The menu button shows only once the game is over.
+		StringWriter said = new StringWriter();
+		Game.Run("press MenuButon", said);
+		Assert.Equal("no button calls MenuButon" + System.Environment.NewLine, said.ToString());
+		Assert.Equal("ClassicGame", Host.scene);
+		game = player.Script<ControlTouchScript>();
+		player.Tap(game.tiles[0].GetComponent<Tilepiano>().Tiles.First(tile => tile.tag == "white"));
 		player.Press("MenuButon");
 		Assert.Equal("MenuGame", Host.scene);
 	}
@@ -208,7 +215,10 @@ public class SceneScriptTests {
 	[Fact]
 	public void BondsObjectsShowsTheJudgementOfTheDistance(){
 		Player player = new Player("BondsObjects");
-		Assert.Contains("judge at 540,960 EstadoClick=Great", player.Show());
+		string shown = player.Show();
+		Assert.Contains("judge at 540,960 EstadoClick=Great", shown);
+		Assert.Contains("obj1 at 242,960", shown);
+		Assert.Contains("obj2 at 838,960", shown);
 	}
 
 	[Fact]
@@ -217,7 +227,7 @@ public class SceneScriptTests {
 		BondsObjects judge = player.Script<BondsObjects>();
 		var distances = new[] { (3.04f, BondsObjects.estado.Perfect), (3.3f, BondsObjects.estado.Good), (3.4f, BondsObjects.estado.Miss) };
 		foreach(var (distance, judged) in distances){
-			player.Find("obj2").transform.position = new Vector3(distance, 0f, 0f);
+			player.Find("obj2").transform.position = player.Find("obj1").transform.position + new Vector3(distance, 0f, 0f);
 			player.Wait(1f / 60f);
 			Assert.Equal(judged, judge.EstadoClick);
 		}
