@@ -37,10 +37,12 @@ public class BondsObjects : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Multiplies total by the fraction of obj inside region on each axis, each clamped to 0..1.
+	/// Sets total to the fraction of obj inside region: the product of each axis's fraction,
+	/// each clamped to 0..1.
 	/// </summary>
 	void BoundsContainedPercentage(Bounds obj, Bounds region)
 	{
+		total = 1f;
 		for(int i=0; i<3; ++i)
 		{
 			float outside = obj.min[i] > region.center[i] ?

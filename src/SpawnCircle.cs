@@ -263,6 +263,7 @@ public class SpawnCircle : MonoBehaviour {
 					index2 = UnityEngine.Random.Range(0,Posiciones.Length);
 				}while(index == index2);
 				circle2 = Instantiate(Objects[UnityEngine.Random.Range(0,Objects.Length)],Posiciones[index2].transform.position,this.transform.rotation) as GameObject;	
+				Destroy(circle2,10f);
 				
 				
 			}
@@ -275,7 +276,7 @@ public class SpawnCircle : MonoBehaviour {
 			circle.GetComponent<movecirclescipt>().poscicion = index;
 		}
 		
-		// Only the first circle is scheduled here; the second one is not given this timeout.
+		// Only the first circle is returned; both are given this timeout.
 		Destroy(circle,10f);
 		return circle;
 	}

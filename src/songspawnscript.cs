@@ -122,6 +122,17 @@ public partial class songspawnscript : MonoBehaviour
     }
 
     /// <summary>
+    /// Moves a chart's clock, objetivo, on by one gap and waits until it. The gap counts from the
+    /// previous target, not from the frame its wait ended on, so a frame's overshoot does not add
+    /// up over the chart.
+    /// </summary>
+    WaitForSeconds esperar(ref float objetivo, float espera)
+    {
+        objetivo += espera;
+        return new WaitForSeconds(objetivo - Time.time);
+    }
+
+    /// <summary>
     /// Every wait is measured from the previous spawn, not from the song start, so the delays add
     /// up: the first target appears after about 0.428 s and the second about 0.434 s later, at
     /// roughly 0.862 s. Editing one delay shifts every later target by the same amount.

@@ -87,19 +87,30 @@ public class Player {
 	}
 
 	/// <summary>
+	/// The logo that a circle meets now, or null.
+	/// </summary>
+	public GameObject Meeting(){
+		ControlTouchCircleScript game = Script<ControlTouchCircleScript>();
+		foreach(GameObject go in Host.Objects){
+			movecirclescipt move = go.GetComponent<movecirclescipt>();
+			GameObject logo = move == null ? null : game.logosgame[move.poscicion];
+			if(move != null && move.destroy && Vector3.Distance(go.transform.position, logo.transform.position) < 0.35f){
+				return logo;
+			}
+		}
+		return null;
+	}
+
+	/// <summary>
 	/// Waits for the next circle that meets its lane's logo, and taps that logo; null once the
 	/// results panel opens first.
 	/// </summary>
 	public GameObject TapCircle(){
-		ControlTouchCircleScript game = Script<ControlTouchCircleScript>();
 		while(Find("results") == null){
-			foreach(GameObject go in Host.Objects){
-				movecirclescipt move = go.GetComponent<movecirclescipt>();
-				GameObject logo = move == null ? null : game.logosgame[move.poscicion];
-				if(move != null && move.destroy && Vector3.Distance(go.transform.position, logo.transform.position) < 0.35f){
-					Tap(logo);
-					return logo;
-				}
+			GameObject logo = Meeting();
+			if(logo != null){
+				Tap(logo);
+				return logo;
 			}
 			Wait(1f / 60f);
 		}

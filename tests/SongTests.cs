@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
@@ -43,6 +44,25 @@ public class SongTests {
 				Assert.True(player.Until(() => Host.Objects.Any(go => go.tag == "circle"), 16f), button + " " + level);
 			}
 		}
+	}
+
+	[Fact]
+	public void TheSnowChartKeepsItsLastStepOnTimeToTheEnd(){
+		// Played through on Easy, each circle is seen on the frame its step sends it: the last
+		// step comes 230.237 s, the sum of the gaps after the first, after the first step.
+		Player player = song("buttoneasyclick", "snowsongclick");
+		var seen = new HashSet<GameObject>();
+		var steps = new List<float>();
+		while(player.Find("results") == null){
+			steps.AddRange(Host.Objects.Where(go => go.name.EndsWith("(Clone)") && go.GetComponent<movecirclescipt>() != null && seen.Add(go)).Select(go => Time.time));
+			GameObject logo = player.Meeting();
+			if(logo != null){
+				player.Tap(logo);
+			}else{
+				player.Wait(1f / 60f);
+			}
+		}
+		Assert.InRange(steps.Last() - steps.First(), 230.2f, 230.27f);
 	}
 
 	[Fact]
