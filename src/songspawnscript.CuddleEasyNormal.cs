@@ -10,7 +10,7 @@ public partial class songspawnscript : MonoBehaviour {
 	/// shortening or removing any single wait shifts every later circle against the music by the
 	/// same amount.
 	/// </summary>
-	IEnumerator spawncircledaycuddleeasy() 
+	IEnumerator spawncirclecuddleeasy() 
 	{  
 	
 		// This first wait sets the offset of the whole chart: the first circle appears about 0.80
@@ -301,7 +301,7 @@ public partial class songspawnscript : MonoBehaviour {
 	/// splitting easy gaps into shorter waits. Running sums of the waits must still land on the
 	/// easy times, so that both levels follow the same music.
 	/// </summary>
-	IEnumerator spawncircledaycuddlenormal() 
+	IEnumerator spawncirclecuddlenormal() 
 	{  
 	
 		// This opening wait and the first circle are identical in both charts, which puts both

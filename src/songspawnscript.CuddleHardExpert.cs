@@ -14,7 +14,7 @@ public partial class songspawnscript : MonoBehaviour
     /// rest, take the same amount off the next delay. The arguments go to spwaner.generaterandom
     /// exactly as written, so changing a pair changes only that one spawn.
     /// </summary>
-    IEnumerator spawncircledaycuddlehard()
+    IEnumerator spawncirclecuddlehard()
     {
         // The first spawn comes about 0.80 s after the coroutine starts. Starting the coroutine at
         // a different moment from the music moves the whole chart earlier or later.
@@ -343,9 +343,9 @@ public partial class songspawnscript : MonoBehaviour
         // and it does not pick up from there later.
         spwaner.generaterandom(3, 3);
     }
-    IEnumerator spawncircledaycuddleexpert()
+    IEnumerator spawncirclecuddleexpert()
     {
         // No Expert chart was measured for this song, so Expert plays the Hard one.
-        return spawncircledaycuddlehard();
+        return spawncirclecuddlehard();
     }
 }

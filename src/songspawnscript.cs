@@ -95,16 +95,16 @@ public partial class songspawnscript : MonoBehaviour
             switch (z)
             {
                 case 1:
-                    StartCoroutine(spawncircledaycuddleeasy());
+                    StartCoroutine(spawncirclecuddleeasy());
                     break;
                 case 2:
-                    StartCoroutine(spawncircledaycuddlenormal());
+                    StartCoroutine(spawncirclecuddlenormal());
                     break;
                 case 3:
-                    StartCoroutine(spawncircledaycuddlehard());
+                    StartCoroutine(spawncirclecuddlehard());
                     break;
                 case 4:
-                    StartCoroutine(spawncircledaycuddleexpert());
+                    StartCoroutine(spawncirclecuddleexpert());
                     break;
             }
 
