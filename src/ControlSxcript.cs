@@ -77,7 +77,6 @@ public class ControlSxcript : MonoBehaviour {
 		{
 			if(Input.GetTouch(0).phase == TouchPhase.Began)
 			{
-				Vector2 touchDeltaPosition = Input.GetTouch(0).deltaPosition;
 				MousePosition3 = Input.GetTouch(0).position;
 
 

@@ -179,7 +179,7 @@ public class ControlTouchScript : MonoBehaviour {
 		LevelTextoObjeto.SetActive (true);
 		
 		audiosour.PlayOneShot (pointssound,0.4f);
-		(LevelTextoObjeto.GetComponentInChildren<Text> ()).text= "Level "+levelactual;
+		LevelTextoObjeto.GetComponentInChildren<Text> ().text= "Level "+levelactual;
 		yield return new WaitForSeconds (1.5f);
 		LevelTextoObjeto.SetActive (false);
 	}

@@ -12,9 +12,7 @@ public class changeeffectcolor : MonoBehaviour {
 	/// </summary>
 	public void changecolor(Color color){
 		for(int a = 0; a< particles.Length; a++){
-			Color newcolor = color;
-			float valor = particles[a].startColor.a;
-			particles[a].startColor = newcolor;
+			particles[a].startColor = color;
 		}
 	}
 	void Update () {

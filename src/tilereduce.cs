@@ -18,8 +18,8 @@ public class tilereduce : MonoBehaviour {
     {
         // The burst is placed 5 units lower on z than the tile.
         GameObject efex = Instantiate(explosion, new Vector3(transform.position.x, transform.position.y, transform.position.z-5), transform.rotation) as GameObject;
-        ParticleSystem efeexx = efex.GetComponent<ParticleSystem>();
-        efeexx.startColor = tile.GetComponent<SpriteRenderer>().color;
+        ParticleSystem sistemaparticula = efex.GetComponent<ParticleSystem>();
+        sistemaparticula.startColor = tile.GetComponent<SpriteRenderer>().color;
         efex.transform.parent = transform;
         // The burst is parented to this object and destroyed after 1 second, while the tile itself
         // is destroyed at once.
@@ -52,7 +52,7 @@ public class tilereduce : MonoBehaviour {
             if (tile.transform.localScale.x > 0)
 
             {
-                if (reduce == true)
+                if (reduce)
                 {
                     // Each axis shrinks by Time.deltaTime * time per physics step; at time 2 and a
                     // 0.02 s step that is 0.04 per step, so a scale of 1 takes 25 steps to reach

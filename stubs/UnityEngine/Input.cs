@@ -8,7 +8,6 @@ namespace UnityEngine {
 	public struct Touch {
 		public TouchPhase phase;
 		public Vector2 position;
-		public Vector2 deltaPosition;
 	}
 
 	public static class Input {
